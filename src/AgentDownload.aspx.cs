@@ -13,8 +13,7 @@ public partial class AgentDownload : System.Web.UI.Page
 {
     protected void Page_Load(object sender, EventArgs e)
     {
-        // Title becomes "<server name> - <caption>"; without a master page, Master is null and
-        // this throws.
+        // Title becomes "<server name> - <caption>" through MasterPage.master.
         Master.Page.Title = TrafInsp.TIIdentity.Current.TIServerName + " - " + Resources.tiportal.MasterMenu_LoadAgent;
         // Inserted as raw, unencoded HTML.
         txtDownloadPage.InnerHtml = Resources.tiportal.AgDownload.ToString();

@@ -12,7 +12,7 @@ public partial class Err : System.Web.UI.Page
 {
     protected void Page_Load(object sender, EventArgs e)
     {
-        // Runs only with a master page; otherwise Master is null here.
+        // Runs with a master page, MasterPage.master, so Master is set here.
         Master.Page.Title = TrafInsp.TIIdentity.Current.TIServerName + " - " + Resources.tiportal.MasterMenu_Error;
         // Resource markup is rendered unencoded.
         txtErrPage.InnerHtml = Resources.tiportal.Error.ToString();
