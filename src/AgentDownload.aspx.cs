@@ -16,7 +16,7 @@ public partial class AgentDownload : System.Web.UI.Page
         // Title becomes "<server name> - <caption>" through MasterPage.master.
         Master.Page.Title = TrafInsp.TIIdentity.Current.TIServerName + " - " + Resources.tiportal.MasterMenu_LoadAgent;
         // Inserted as raw, unencoded HTML.
-        txtDownloadPage.InnerHtml = Resources.tiportal.AgDownload.ToString();
+        txtDownloadPage.InnerHtml = Resources.tiportal.AgDownload;
     }
 
 }

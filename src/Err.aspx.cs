@@ -15,6 +15,6 @@ public partial class Err : System.Web.UI.Page
         // Runs with a master page, MasterPage.master, so Master is set here.
         Master.Page.Title = TrafInsp.TIIdentity.Current.TIServerName + " - " + Resources.tiportal.MasterMenu_Error;
         // Resource markup is rendered unencoded.
-        txtErrPage.InnerHtml = Resources.tiportal.Error.ToString();
+        txtErrPage.InnerHtml = Resources.tiportal.Error;
     }
 }

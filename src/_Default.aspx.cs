@@ -15,6 +15,6 @@ public partial class _Default : System.Web.UI.Page
         // Server name and caption are joined with " - " into the browser title.
         Master.Page.Title = TrafInsp.TIIdentity.Current.TIServerName + " - " + Resources.tiportal.MasterMenu_Root;
         // Assigned as HTML, not as text.
-        txtRootPage.InnerHtml = Resources.tiportal.RootPage.ToString();
+        txtRootPage.InnerHtml = Resources.tiportal.RootPage;
     }
 }

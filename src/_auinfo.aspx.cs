@@ -16,6 +16,6 @@ public partial class _auinfo : System.Web.UI.Page
         // Same title pattern as the other portal pages, but with the Admin_UserLogin caption.
         Master.Page.Title = TrafInsp.TIIdentity.Current.TIServerName + " - " + Resources.tiportal.Admin_UserLogin;
         // InnerHtml keeps the resource's tags.
-        txtAuPage.InnerHtml = Resources.tiportal.AuPage.ToString();
+        txtAuPage.InnerHtml = Resources.tiportal.AuPage;
     }
 }
